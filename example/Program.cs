@@ -49,7 +49,16 @@ namespace Infrastructure.Example
                 return 1;
             }
 
-            Resources.Culture = new CultureInfo(args[0]);
+            try
+            {
+                Resources.Culture = new CultureInfo(args[0]);
+            }
+            catch (CultureNotFoundException e)
+            {
+                Console.Error.WriteLine(e.Message);
+                return 1;
+            }
+
             var reader = new MessageReader
             {
                 LogSubject = "example",
